@@ -252,6 +252,30 @@ namespace PolePowierzchni
             textBox_Leave(sender, new EventArgs());
         }
 
+        private void textBox_Leave(object sender, EventArgs e)   // zatwierdzenie wartości z pól tekstowych
+        {
+            double a, b;
+            xp = liczba(textBoxPocz, xp);
+            xk = liczba(textBoxKon, xk);
+            if (checkBoxAut.Checked == false)   // przy automatycznej skali pola wypełnia pictureBox1_Paint
+            {
+                a = liczba(textBoxXp, Xp); b = liczba(textBoxXk, Xk);
+                if (a != b) { Xp = a; Xk = b; }   // Xk musi być różne od Xp
+                a = liczba(textBoxYp, Yp); b = liczba(textBoxYk, Yk);
+                if (a != b) { Yp = a; Yk = b; }   // Yk musi być różne od Yp
+            }
+            pictureBox1.Invalidate();
+        }
+
+        private double liczba(TextBox t, double stara)   // odczyt liczby z pola; gdy jej brak - poprzednia wartość
+        {
+            double w;
+            if (double.TryParse(t.Text, out w))
+                return w;
+            t.Text = stara.ToString();
+            return stara;
+        }
+
         
 
         private void checkBoxAut_CheckedChanged(object sender, EventArgs e)   // Zablokowanie/odblokowanie pól tekstowych w zależności od stanu checkBoxAut
