@@ -239,7 +239,7 @@ namespace PolePowierzchni
             // hScrollBarN
             // 
             this.hScrollBarN.Location = new System.Drawing.Point(53, 48);
-            this.hScrollBarN.Maximum = 400;
+            this.hScrollBarN.Maximum = 409;
             this.hScrollBarN.Minimum = 1;
             this.hScrollBarN.Name = "hScrollBarN";
             this.hScrollBarN.Size = new System.Drawing.Size(140, 16);
@@ -410,7 +410,7 @@ namespace PolePowierzchni
             // hScrollBarA3
             // 
             this.hScrollBarA3.Location = new System.Drawing.Point(66, 79);
-            this.hScrollBarA3.Maximum = 200;
+            this.hScrollBarA3.Maximum = 209;
             this.hScrollBarA3.Minimum = -200;
             this.hScrollBarA3.Name = "hScrollBarA3";
             this.hScrollBarA3.Size = new System.Drawing.Size(127, 16);
@@ -430,7 +430,7 @@ namespace PolePowierzchni
             // hScrollBarA2
             // 
             this.hScrollBarA2.Location = new System.Drawing.Point(65, 59);
-            this.hScrollBarA2.Maximum = 200;
+            this.hScrollBarA2.Maximum = 209;
             this.hScrollBarA2.Minimum = -200;
             this.hScrollBarA2.Name = "hScrollBarA2";
             this.hScrollBarA2.Size = new System.Drawing.Size(127, 16);
@@ -450,7 +450,7 @@ namespace PolePowierzchni
             // hScrollBarA1
             // 
             this.hScrollBarA1.Location = new System.Drawing.Point(66, 38);
-            this.hScrollBarA1.Maximum = 200;
+            this.hScrollBarA1.Maximum = 209;
             this.hScrollBarA1.Minimum = -200;
             this.hScrollBarA1.Name = "hScrollBarA1";
             this.hScrollBarA1.Size = new System.Drawing.Size(127, 16);
@@ -470,7 +470,7 @@ namespace PolePowierzchni
             // hScrollBarA0
             // 
             this.hScrollBarA0.Location = new System.Drawing.Point(65, 18);
-            this.hScrollBarA0.Maximum = 200;
+            this.hScrollBarA0.Maximum = 209;
             this.hScrollBarA0.Minimum = -200;
             this.hScrollBarA0.Name = "hScrollBarA0";
             this.hScrollBarA0.Size = new System.Drawing.Size(127, 16);
