@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using PolePowierzchni;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]   // jedno okno naraz
@@ -31,8 +30,7 @@ namespace PolePowierzchni.Tests
 
         static void Zdarzenie(Control c, string metoda, EventArgs e)   // np. OnScroll, OnKeyDown, OnLeave
         {
-            typeof(Control).Assembly.GetType("System.Windows.Forms." + c.GetType().Name)
-                .GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
+            c.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
                 .Invoke(c, new object[] { e });
         }
 
