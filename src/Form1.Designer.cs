@@ -272,7 +272,7 @@ namespace PolePowierzchni
             this.textBoxKon.Size = new System.Drawing.Size(50, 20);
             this.textBoxKon.TabIndex = 1;
             this.textBoxKon.Text = "3";
-            this.textBoxKon.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+            this.textBoxKon.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
             this.textBoxKon.Leave += new System.EventHandler(this.textBox_Leave);
             // 
             // textBoxPocz
@@ -282,7 +282,7 @@ namespace PolePowierzchni
             this.textBoxPocz.Size = new System.Drawing.Size(50, 20);
             this.textBoxPocz.TabIndex = 0;
             this.textBoxPocz.Text = "-2";
-            this.textBoxPocz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+            this.textBoxPocz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
             this.textBoxPocz.Leave += new System.EventHandler(this.textBox_Leave);
             // 
             // groupBox3
@@ -357,7 +357,7 @@ namespace PolePowierzchni
             this.textBoxYk.Size = new System.Drawing.Size(50, 20);
             this.textBoxYk.TabIndex = 3;
             this.textBoxYk.Text = "2";
-            this.textBoxYk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+            this.textBoxYk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
             this.textBoxYk.Leave += new System.EventHandler(this.textBox_Leave);
             // 
             // textBoxYp
@@ -367,7 +367,7 @@ namespace PolePowierzchni
             this.textBoxYp.Size = new System.Drawing.Size(50, 20);
             this.textBoxYp.TabIndex = 2;
             this.textBoxYp.Text = "-2";
-            this.textBoxYp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+            this.textBoxYp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
             this.textBoxYp.Leave += new System.EventHandler(this.textBox_Leave);
             // 
             // textBoxXk
@@ -377,7 +377,7 @@ namespace PolePowierzchni
             this.textBoxXk.Size = new System.Drawing.Size(50, 20);
             this.textBoxXk.TabIndex = 1;
             this.textBoxXk.Text = "5";
-            this.textBoxXk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+            this.textBoxXk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
             this.textBoxXk.Leave += new System.EventHandler(this.textBox_Leave);
             // 
             // textBoxXp
@@ -387,7 +387,7 @@ namespace PolePowierzchni
             this.textBoxXp.Size = new System.Drawing.Size(50, 20);
             this.textBoxXp.TabIndex = 0;
             this.textBoxXp.Text = "-5";
-            this.textBoxXp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+            this.textBoxXp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
             this.textBoxXp.Leave += new System.EventHandler(this.textBox_Leave);
             // 
             // groupBox1

@@ -245,10 +245,9 @@ namespace PolePowierzchni
         }
 
 
-        private void textBox2_KeyDown(object sender, KeyEventArgs e)
+        private void textBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // 13 is the Enter key.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             textBox_Leave(sender, new EventArgs());
         }
 
