@@ -36,9 +36,7 @@ namespace PolePowierzchni
         /// </summary>
         private int ex(double x)   // obliczanie współrzędnej x
         {
-            int _x;
-            _x = (int)((x-Xp) / (Xk-Xp) * pictureBox1.Width);
-            return _x;
+            return (int)((x-Xp) / (Xk-Xp) * pictureBox1.Width);
         }
 
         /// <summary>
@@ -47,9 +45,7 @@ namespace PolePowierzchni
         /// </summary>
         private int ey(double y)   // obliczanie współrzędnej y
         {
-            int _y;
-            _y = (int)(((Yk - y)) / (Yk - Yp) * pictureBox1.Height);
-            return _y;
+            return (int)((Yk - y) / (Yk - Yp) * pictureBox1.Height);
         }
 
         /// <summary>
@@ -57,9 +53,7 @@ namespace PolePowierzchni
         /// </summary>
         private double rzx(double x)   // rzeczywista wartość współrzędnej x
         {
-            double _x;
-            _x = Xp + (Xk - Xp) * x / pictureBox1.Width;
-            return _x;
+            return Xp + (Xk - Xp) * x / pictureBox1.Width;
         }
 
         /// <summary>
@@ -67,16 +61,12 @@ namespace PolePowierzchni
         /// </summary>
         private double rzy(double y)   // rzeczywista wartość współrzędnej y
         {
-            double _y;
-            _y = Yk - (Yk - Yp) * y / pictureBox1.Height;
-            return _y;
+            return Yk - (Yk - Yp) * y / pictureBox1.Height;
         }
 
         private double wiel(double x)    // wyliczenie wartości wielomianu A0 + A1 * x + A2 * x^2 + A3 * x^3  
         {
-            double w;
-            w = A0 + A1 * x + A2 * x * x + A3 * x * x * x;
-            return w;
+            return A0 + A1 * x + A2 * x * x + A3 * x * x * x;
         }
 
         /// <summary>
@@ -85,9 +75,7 @@ namespace PolePowierzchni
         /// </summary>
         private double calka(double x)
         {
-            double w;
-            w = A0 * x + A1 * x * x / 2 + A2 * x * x * x / 3 + A3 * x * x * x * x / 4;
-            return w;
+            return A0 * x + A1 * x * x / 2 + A2 * x * x * x / 3 + A3 * x * x * x * x / 4;
         }
 
         private void Form1_Load(object sender, EventArgs e)   // wywoływane po załadowaniu okna
