@@ -88,7 +88,6 @@ namespace PolePowierzchni
 
         private void hScrollBar_Scroll(object sender, ScrollEventArgs e)  // wywoływane podczas przesuwania suwaka
         {
-            double sr; int n;
             // Slider range is -200..200, so each coefficient lies in -2..2 in steps of 0.01.
             A0 = 0.01 * hScrollBarA0.Value;  // przepisanie wartości współczynników na skalę -2..2
             A1 = 0.01 * hScrollBarA1.Value;
@@ -98,11 +97,11 @@ namespace PolePowierzchni
             N = hScrollBarN.Value;
 
             // wyświetlenie aktualnych wartości współczynników nad suwakami:
-            sr = A0; labelA0.Text = "A0 = " + sr.ToString("F2");
-            sr = A1; labelA1.Text = "A1 = " + sr.ToString("F2");
-            sr = A2; labelA2.Text = "A2 = " + sr.ToString("F2");
-            sr = A3; labelA3.Text = "A3 = " + sr.ToString("F2");
-            n = N; labelN.Text = "N = " + n.ToString();
+            labelA0.Text = "A0 = " + A0.ToString("F2");
+            labelA1.Text = "A1 = " + A1.ToString("F2");
+            labelA2.Text = "A2 = " + A2.ToString("F2");
+            labelA3.Text = "A3 = " + A3.ToString("F2");
+            labelN.Text = "N = " + N.ToString();
 
             if (checkBoxAut.Checked == true)
                 textBox_Leave(sender, new EventArgs());
@@ -114,8 +113,7 @@ namespace PolePowierzchni
             // uwaga: zakresy y powinny być przeskalowane odwrotnie: w dół to większe y, w górę to mniejsze y
 
             double x0, dl, srl, wm, wmax, wmin, y1, pow, rozn;
-            Pen C = null; Graphics g;
-            g = e.Graphics;
+            Graphics g = e.Graphics;
             
             if (checkBoxAut.Checked == true)
             {   // automatyczne dopasowanie skali:
@@ -157,7 +155,7 @@ namespace PolePowierzchni
             textBoxYk.Text = Yk.ToString("F3");
             
             g.Clear(Color.White);     // wyczyszczenie pictureBox'a
-            C = new Pen(Color.Black);
+            Pen C = new Pen(Color.Black);
             C.EndCap = System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             g.DrawLine(C, ex(Xp), ey(0), ex(Xk), ey(0));  // wykreślenie osi x
             g.DrawLine(C, ex(0), ey(Yp), ex(0), ey(Yk));  // wykreślenie osi y
@@ -203,17 +201,14 @@ namespace PolePowierzchni
             // The exact area from the antiderivative. Parts below the x axis count as negative, as
             // they do in the rectangle sum.
             double calk = calka(xk) - calka(xp);  // obliczenie pola pod wykresem poprzez wyliczenie wartości funkcji całkującej
-            srl = calk;
-            textBoxPoleT.Text = srl.ToString("F6");
+            textBoxPoleT.Text = calk.ToString("F6");
 
             // Positive when the left rectangles underestimate the exact area.
             rozn = calk - powierz;
             textBoxRoznPol.Text = rozn.ToString("F6");
 
-            srl = ymax;
-            textBoxYMax.Text = srl.ToString("F6");
-            srl = ymin;
-            textBoxYMin.Text = srl.ToString("F6");
+            textBoxYMax.Text = ymax.ToString("F6");
+            textBoxYMin.Text = ymin.ToString("F6");
         }
 
         private void pictureBox1_Resize(object sender, EventArgs e)  // wywoływane, gdy pictureBox1 jest zmieniana rozmiarem
@@ -223,12 +218,9 @@ namespace PolePowierzchni
 
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)  // wykrywanie ruchu myszki ponad polem pictureBox1.
         {
-            int x, y, x0, y0;
             double x1, y1;
-            x = e.X; y = e.Y;
-            x1 = rzx(x); y1 = rzy(y);
-            y0 = y; x0 = x;
-            tLabelEkr.Text = "(x,y)ekr = (" + x0.ToString() + "; " + y0.ToString() + ")";
+            x1 = rzx(e.X); y1 = rzy(e.Y);
+            tLabelEkr.Text = "(x,y)ekr = (" + e.X.ToString() + "; " + e.Y.ToString() + ")";
             tLabelRzecz.Text = "(x,y)rzecz = (" + x1.ToString("F2") + "; " + y1.ToString("F2") + ")";
         }
 
@@ -297,8 +289,7 @@ namespace PolePowierzchni
 
         private void button1_Click(object sender, EventArgs e)   // Przycisk wywołujący okienko Form2 z informacjami o programie
         {
-            Form2 okienko = null;
-            okienko = new Form2();
+            Form2 okienko = new Form2();
             okienko.ShowDialog();  // wyświetlenie wyskakującego okienka z informacjami o programie
         }
 
