@@ -7,7 +7,7 @@ using Xunit;
 
 namespace PolePowierzchni.Tests
 {
-    // Testy zadań z JOBS.md na pokazanym Form1; zdarzenia wywoływane tak, jak wywołuje je użytkownik.
+    // Testy zadań programu na pokazanym Form1; zdarzenia wywoływane tak, jak wywołuje je użytkownik.
     public class Form1Testy : IDisposable
     {
         Form1 okno = new Form1();
