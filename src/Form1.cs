@@ -122,8 +122,8 @@ namespace PolePowierzchni
                 wmax = 0; wmin = 0;
                 srl = xp;
                 // The step uses the current window width. It is one pixel's worth of x in the old
-                // scale.
-                dl = (Xk - Xp) / pictureBox1.Width;
+                // scale, taken positive, since the old scale may run from right to left.
+                dl = Math.Abs(Xk - Xp) / pictureBox1.Width;
                 while (srl < xk)
                     {
                     y1 = wiel(srl);

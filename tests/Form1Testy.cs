@@ -129,6 +129,10 @@ namespace PolePowierzchni.Tests
             Assert.Equal(F(-2.5, 3), Tekst("textBoxXp"));
             Assert.Equal(F(3.5, 3), Tekst("textBoxXk"));
             Assert.True(Pole<TextBox>("textBoxYk").ReadOnly);
+            Wpisz("textBoxPocz", "5");   // xp > xk: dopasowana skala biegnie od prawej do lewej
+            Tekst("textBoxXk");
+            Wpisz("textBoxKon", "8");
+            Assert.Equal(F(8.3, 3), Tekst("textBoxXk"));
 
             aut.Checked = false;
             Assert.Equal(F(-5, 3), Tekst("textBoxXp"));
