@@ -195,6 +195,7 @@ namespace PolePowierzchni
                 g.DrawLine(C, ex(wm), ey(y1), ex(wmax), ey(y1));
                 g.DrawLine(C, ex(wmax), ey(y1), ex(wmax), ey(0));
             }
+            C.Dispose();   // zwolnienie pióra
             powierz = srl;
             textBoxPoleObl.Text = powierz.ToString("F6");
 
