@@ -14,7 +14,7 @@ namespace PolePowierzchni
         private static double Xp = -1, Xk = 1, Yp = -0.2, Yk = 1;       // zakres współrzędnych (x) i (y)
 
         /// <summary>
-        /// Static, so the range is saved only once per process, on the first checkbox toggle.
+        /// Static. Saved when auto-scaling is switched on, cleared when the range is restored.
         /// </summary>
         private static bool zakresZapamietany = false;                   // czy zakres został już zapamiętany
         private static double zapXp, zapXk, zapYp, zapYk;                // zapamiętany zakres współrzędnych
@@ -270,7 +270,7 @@ namespace PolePowierzchni
             textBoxYk.BackColor = textBoxPocz.BackColor;
             // Saves the manual range before auto-scaling overwrites Xp..Yk, so unchecking can
             // restore it.
-            if (!zakresZapamietany)   // zapamiętanie wartości Xp, Xk, Yp, Yk przy pierwszym wywołaniu
+            if (!zakresZapamietany)   // zapamiętanie wartości Xp, Xk, Yp, Yk przy włączeniu automatycznej skali
             {
                 zapXp = Xp;
                 zapXk = Xk;
@@ -284,6 +284,7 @@ namespace PolePowierzchni
                 Xk = zapXk;
                 Yp = zapYp;
                 Yk = zapYk;
+                zakresZapamietany = false;   // następne włączenie zapamięta bieżący zakres
             }
             pictureBox1.Invalidate(); 
         }
