@@ -293,6 +293,7 @@ namespace PolePowierzchni
         {
             Form2 okienko = new Form2();
             okienko.ShowDialog();  // wyświetlenie wyskakującego okienka z informacjami o programie
+            okienko.Dispose();   // zwolnienie okienka po zamknięciu
         }
 
         
